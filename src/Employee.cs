@@ -1,0 +1,6 @@
+namespace ProfessionalEntityFramework.Models
+{
+    public class Employee
+    {
+    }
+}
